@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Shell;
 using DORREVEX.SF.Framework.Core.Base.ViewModel;
 using DORREVEX.SF.Project.Domains;
-using DORREVEX.SF.Project.Domains.Models;
 
 namespace DORREVEX.SF.Project.Views
 {

@@ -7,7 +7,6 @@ using DORREVEX.SF.Framework.Core.Base.ViewModel;
 
 
 using DORREVEX.SF.Project.Domains;
-using DORREVEX.SF.Project.Domains.Models.Plugin;
 
 namespace DORREVEX.SF.Project.Views.Management
 {

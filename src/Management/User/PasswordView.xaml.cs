@@ -1,7 +1,6 @@
 using System.ComponentModel.Composition;
 using System.Windows;
 using DORREVEX.SF.Framework.Core.Base.ViewModel;
-using DORREVEX.SF.Project.ViewDomain.ViewModels;
 
 
 namespace DORREVEX.SF.Project.Views.Management.User

@@ -1,7 +1,6 @@
 using System.ComponentModel.Composition;
 using System.Windows;
 
-using DORREVEX.SF.Project.Domains.Models;
 using DORREVEX.SF.Framework.Core.Base.ViewModel;
 
 
