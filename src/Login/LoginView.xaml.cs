@@ -37,7 +37,7 @@ namespace DORREVEX.SF.Project.Views.Login
         /// </summary>
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            DataSource.ModelName = Resources.Module_Login;
+            DataSource.ModelName = Properties.Resources.Module_Login;
         }
     }
 }
