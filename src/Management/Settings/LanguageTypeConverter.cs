@@ -20,7 +20,7 @@ namespace DORREVEX.SF.Project.Views.Management.Settings
            var type= (LanguageType) value;
             // Every language other than English shows the Chinese label, so new enum members fall
             // into this branch.
-            return type == LanguageType.English ? ProjectExtend.Context.SystemContext.LanguageManager["LanguageResource/ViewLanguage/Management/Settings/English"] :
+            return type == LanguageType.en_us ? ProjectExtend.Context.SystemContext.LanguageManager["LanguageResource/ViewLanguage/Management/Settings/English"] :
                                                   ProjectExtend.Context.SystemContext.LanguageManager["LanguageResource/ViewLanguage/Management/Settings/Chinese"];
         }
         /// <summary>
