@@ -1,0 +1,78 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+using DORREVEX.SF.Project.Views.Main;
+using Xunit;
+
+namespace DORREVEX.SF.Project.Views.Tests
+{
+    /// <summary>
+    /// Calls DownloadHtml as HomePageView.Download does: the cache folder and its "_tmp" sibling
+    /// exist, and each is passed with a trailing backslash.
+    /// </summary>
+    public class JSObjectHandlerTests : IDisposable
+    {
+        private readonly string _root = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+        private readonly string _cache;
+
+        public JSObjectHandlerTests()
+        {
+            _cache = Path.Combine(_root, "OfflineHomePage");
+            Directory.CreateDirectory(_cache);
+            Directory.CreateDirectory(_cache + "_tmp");
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(_root, true);
+        }
+
+        private void Download(string url)
+        {
+            JSObjectHandler.DownloadHtml(url, _cache + "_tmp" + "\\", _cache + "\\");
+        }
+
+        private static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        [Fact]
+        public void DownloadHtml_PutsTheServedPageIntoTheCache()
+        {
+            const string page = "<html><body><h1>首页</h1></body></html>";
+            var prefix = "http://127.0.0.1:" + FreePort() + "/";
+            using (var server = new HttpListener())
+            {
+                server.Prefixes.Add(prefix);
+                server.Start();
+                Task.Run(() =>
+                {
+                    var context = server.GetContext();
+                    var body = Encoding.UTF8.GetBytes(page);
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                });
+
+                Download(prefix + "index.html");
+            }
+
+            Assert.Equal(page, File.ReadAllText(Path.Combine(_cache, "index.html"), Encoding.UTF8));
+        }
+
+        [Fact]
+        public void DownloadHtml_WhereNothingAnswers_LeavesTheCacheEmpty()
+        {
+            Download("http://127.0.0.1:" + FreePort() + "/index.html");
+
+            Assert.Empty(Directory.GetFileSystemEntries(_cache));
+        }
+    }
+}
