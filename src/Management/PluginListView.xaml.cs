@@ -28,12 +28,11 @@ namespace DORREVEX.SF.Project.Views.Management
         /// <summary>
         /// 需要加载的数据源
         /// </summary>
-        [System.ComponentModel.Composition.Import("ExportKey_Settings_PluginListViewModel ", typeof(DORREVEX.SF.Framework.Core.Base.ViewModel.ViewModelBase))]
+        [System.ComponentModel.Composition.Import("ExportKey_Settings_PluginListViewModel", typeof(DORREVEX.SF.Framework.Core.Base.ViewModel.ViewModelBase))]
         public override DORREVEX.SF.Framework.Core.Base.ViewModel.ViewModelBase DataSource
         {
-            // The Import attribute names the view model key as written, including its last
-            // character. The export on the view model must match that string exactly, or
-            // composition fails.
+            // The export on the view model must match the Import key exactly, or composition
+            // fails.
             get => base.DataSource;
             set => base.DataSource = value;
         }
