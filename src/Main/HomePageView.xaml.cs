@@ -24,6 +24,8 @@ namespace DORREVEX.SF.Project.Views.Main
                 MaskImg.Source = new BitmapImage(
                     new Uri("pack://application:,,,/DORREVEX.SF.Project.Themes;component/Resources/Images/HomePage_Background.jpg", UriKind.RelativeOrAbsolute));
             }
+            Browser.MenuHandler = new MenuHandler();
+            Browser.RegisterJsObject("jsObject", new JSObjectHandler());
         }
 
         [Import("ExportKey_HomePageViewModel", typeof(ViewModelBase))]
@@ -67,7 +69,17 @@ namespace DORREVEX.SF.Project.Views.Main
                 Directory.CreateDirectory(path_tmp);
             }
 
-            System.Threading.Tasks.Task.Factory.StartNew(() => JSObjectHandler.DownloadHtml(url, path_tmp + "\\", path + "\\"));
+            System.Threading.Tasks.Task.Factory.StartNew(() => JSObjectHandler.DownloadHtml(url, path_tmp + "\\", path + "\\"))
+                .ContinueWith(t =>
+                {
+                    // Shows the cache once the download has ended: the new page, or the one an
+                    // earlier download left when this one failed.
+                    if (File.Exists(cachePath))
+                    {
+                        Browser.Address = cachePath;
+                        MaskImg.Visibility = Visibility.Collapsed;
+                    }
+                }, System.Threading.Tasks.TaskScheduler.FromCurrentSynchronizationContext());
         }
         #endregion
     }
