@@ -76,7 +76,7 @@ namespace DORREVEX.SF.Project.Views.Main
                     // earlier download left when this one failed.
                     if (File.Exists(cachePath))
                     {
-                        Browser.Address = cachePath;
+                        Browser.Address = new Uri(cachePath).AbsoluteUri;
                         MaskImg.Visibility = Visibility.Collapsed;
                     }
                 }, System.Threading.Tasks.TaskScheduler.FromCurrentSynchronizationContext());
