@@ -86,7 +86,7 @@ namespace DORREVEX.SF.Project.Views.Main
             {
                 string r = res.Replace('/', '\\').TrimStart('\\');
 
-                if (r.StartsWith("http"))
+                if (r.Length == 0 || r.StartsWith("http"))
                 {
                     continue;
                 }
@@ -98,7 +98,7 @@ namespace DORREVEX.SF.Project.Views.Main
 
                 taskList.Add(Task.Factory.StartNew(() =>
                  {
-                     var local = DownloadResource(baseUrl + res, baseDir + r).Replace(baseDir.TrimEnd('\\'), ".").Replace('\\', '/');
+                     var local = DownloadResource(baseUrl + "\\" + r, baseDir + r).Replace(baseDir.TrimEnd('\\'), ".").Replace('\\', '/');
                      lock (_lockobj)
                      {
                          htmlcontent = htmlcontent.Replace(string.Format("url({0})", res), string.Format("url(\"{0}\")", local));

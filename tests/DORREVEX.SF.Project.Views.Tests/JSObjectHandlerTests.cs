@@ -11,7 +11,8 @@ namespace DORREVEX.SF.Project.Views.Tests
 {
     /// <summary>
     /// Calls DownloadHtml as HomePageView.Download does: the cache folder and its "_tmp" sibling
-    /// exist, and each is passed with a trailing backslash.
+    /// exist, and each is passed with a trailing backslash. The tests of the page's own links pass
+    /// the platform's separator instead: only Mono without MONO_IOMAP reaches those links (.ci/run).
     /// </summary>
     public class JSObjectHandlerTests : IDisposable
     {
@@ -30,9 +31,9 @@ namespace DORREVEX.SF.Project.Views.Tests
             Directory.Delete(_root, true);
         }
 
-        private void Download(string url)
+        private void Download(string url, string separator = "\\")
         {
-            JSObjectHandler.DownloadHtml(url, _cache + "_tmp" + "\\", _cache + "\\");
+            JSObjectHandler.DownloadHtml(url, _cache + "_tmp" + separator, _cache + separator);
         }
 
         private static int FreePort()
@@ -44,10 +45,8 @@ namespace DORREVEX.SF.Project.Views.Tests
             return port;
         }
 
-        [Fact]
-        public void DownloadHtml_PutsTheServedPageIntoTheCache()
+        private void ServeAndDownload(string page, string separator = "\\")
         {
-            const string page = "<html><body><h1>首页</h1></body></html>";
             var prefix = "http://127.0.0.1:" + FreePort() + "/";
             using (var server = new HttpListener())
             {
@@ -61,8 +60,25 @@ namespace DORREVEX.SF.Project.Views.Tests
                     context.Response.Close();
                 });
 
-                Download(prefix + "index.html");
+                Download(prefix + "index.html", separator);
             }
+        }
+
+        [Fact]
+        public void DownloadHtml_PutsTheServedPageIntoTheCache()
+        {
+            const string page = "<html><body><h1>首页</h1></body></html>";
+            ServeAndDownload(page);
+
+            Assert.Equal(page, File.ReadAllText(Path.Combine(_cache, "index.html"), Encoding.UTF8));
+        }
+
+        [Fact]
+        [Trait("Run", "WithoutIoMap")]
+        public void DownloadHtml_PageWithAnEmptyLink_IsStillCached()
+        {
+            const string page = "<html><body><a href=''>首页</a></body></html>";
+            ServeAndDownload(page, Path.DirectorySeparatorChar.ToString());
 
             Assert.Equal(page, File.ReadAllText(Path.Combine(_cache, "index.html"), Encoding.UTF8));
         }
