@@ -49,12 +49,14 @@ namespace DORREVEX.SF.Project.Views.Main
                 WebRequest req = WebRequest.Create(url);
                 req.Timeout = 10 * 1000;
                 req.Headers.Set("Pragma", "no-cache");
-                var rsp = req.GetResponse();
-                Stream stream = rsp.GetResponseStream();
-                Encoding encode = Encoding.GetEncoding("utf-8");   //设置编码格式
-                StreamReader sr = new StreamReader(stream, encode);
-                response = sr.ReadToEnd();
-                sr.Close();
+                using (var rsp = req.GetResponse())
+                {
+                    Stream stream = rsp.GetResponseStream();
+                    Encoding encode = Encoding.GetEncoding("utf-8");   //设置编码格式
+                    StreamReader sr = new StreamReader(stream, encode);
+                    response = sr.ReadToEnd();
+                    sr.Close();
+                }
 
                 response = DownloadHtmlAndResource(response, Path.GetDirectoryName(url), baseTmpDir);
                 File.WriteAllText(baseTmpDir + Path.GetFileName(url), response, Encoding.UTF8);
