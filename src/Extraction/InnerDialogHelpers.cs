@@ -38,21 +38,23 @@ namespace DORREVEX.SF.Project.Views.Extraction
         private static object ShowDialogCore(Border owner, Hashtable ht)
         {
 
-            var manualResetEvent = new ManualResetEvent(false);
-            // The type match ignores case, so "msg" and "Msg" both select Message; a missing or
-            // unknown type returns null without showing anything.
-            var type = (ht[TypeArgName] as string)?.ToUpper();
-            switch (type)
+            using (var manualResetEvent = new ManualResetEvent(false))
             {
-                case Message:
-                    ShowMessageDialog(owner, ht, manualResetEvent);
-                    return null;
-                case Input:
-                    return ShowInputDialog(owner, ht, manualResetEvent);
-                case Confirmation:
-                    return ShowConfirmationDialog(owner, ht, manualResetEvent);
-                default:
-                    return null;
+                // The type match ignores case, so "msg" and "Msg" both select Message; a missing or
+                // unknown type returns null without showing anything.
+                var type = (ht[TypeArgName] as string)?.ToUpper();
+                switch (type)
+                {
+                    case Message:
+                        ShowMessageDialog(owner, ht, manualResetEvent);
+                        return null;
+                    case Input:
+                        return ShowInputDialog(owner, ht, manualResetEvent);
+                    case Confirmation:
+                        return ShowConfirmationDialog(owner, ht, manualResetEvent);
+                    default:
+                        return null;
+                }
             }
         }
 
