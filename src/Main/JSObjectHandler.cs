@@ -88,7 +88,7 @@ namespace DORREVEX.SF.Project.Views.Main
             {
                 string r = res.Replace('/', '\\').TrimStart('\\');
 
-                if (r.Length == 0 || r.StartsWith("http"))
+                if (r.Length == 0 || r.StartsWith("http") || r.StartsWith("#") || r.Contains(":"))
                 {
                     continue;
                 }

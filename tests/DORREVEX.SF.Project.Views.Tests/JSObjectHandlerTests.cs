@@ -73,11 +73,13 @@ namespace DORREVEX.SF.Project.Views.Tests
             Assert.Equal(page, File.ReadAllText(Path.Combine(_cache, "index.html"), Encoding.UTF8));
         }
 
-        [Fact]
+        [Theory]
         [Trait("Run", "WithoutIoMap")]
-        public void DownloadHtml_PageWithAnEmptyLink_IsStillCached()
+        [InlineData("<html><body><a href=''>首页</a></body></html>")]
+        [InlineData("<html><body><a href='#' style='color:#333'>首页</a></body></html>")]
+        [InlineData("<html><body><img src='data:image/png;base64,AAAA'/></body></html>")]
+        public void DownloadHtml_LinksToNoFileOfTheSite_AreCachedAsServed(string page)
         {
-            const string page = "<html><body><a href=''>首页</a></body></html>";
             ServeAndDownload(page, Path.DirectorySeparatorChar.ToString());
 
             Assert.Equal(page, File.ReadAllText(Path.Combine(_cache, "index.html"), Encoding.UTF8));
