@@ -40,7 +40,7 @@ namespace DORREVEX.SF.Project.Views.WindowEx
             // later DataContext change does not follow through. Source binds two-way by default.
             this.SetBinding(SourceProperty, binding);
         }
-        private async void  FFFF(Uri source)
+        private async void  NavigateAfterDelay(Uri source)
         {
              // Each navigation waits one second. _webOverlay must exist by then, so Loaded has to
              // have run first.
@@ -63,7 +63,7 @@ namespace DORREVEX.SF.Project.Views.WindowEx
         #region Public Method
         public void NavigationForUri(Uri source)
         {
-            FFFF(source);
+            NavigateAfterDelay(source);
            
         }
         #endregion
