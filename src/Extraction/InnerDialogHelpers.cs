@@ -31,8 +31,7 @@ namespace DORREVEX.SF.Project.Views.Extraction
         /// </summary>
         public static object ShowDialog(Border owner, Hashtable ht)
         {
-            var result = ShowDialogCore(owner, ht);
-            return result;
+            return ShowDialogCore(owner, ht);
         }
 
         private static object ShowDialogCore(Border owner, Hashtable ht)
@@ -98,9 +97,7 @@ namespace DORREVEX.SF.Project.Views.Extraction
                     {
                     owner.Visibility = Visibility.Collapsed;
                         owner.Child = null;
-                    // The named Result element is a TextBoxEx, so this cast relies on it deriving
-                    // from TextBox.
-                    result = (view.Result as TextBox).Text;
+                    result = view.Result.Text;
                         waitHandle.Set();
                 };
                 view.CancelBtn.Click += (a, b) =>
