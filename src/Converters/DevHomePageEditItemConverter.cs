@@ -17,11 +17,11 @@ namespace DORREVEX.SF.Project.Views.Converters
         /// </summary>
         public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
-            DevHomePageEditItemModel catalogItemModel = null;
+            DevHomePageEditItemModel editItemModel = null;
 
             if (values != null && values.Length == 11)
             {
-                catalogItemModel = new DevHomePageEditItemModel();
+                editItemModel = new DevHomePageEditItemModel();
 
                 bool isChecked = false;
                 // The flag is parsed from its text, so a bool true or a "True" string both count;
@@ -30,26 +30,26 @@ namespace DORREVEX.SF.Project.Views.Converters
 
                 if (isSucc && isChecked)
                 {
-                    catalogItemModel.No = values[0].ToString();
-                    catalogItemModel.Holder = values[1].ToString();
+                    editItemModel.No = values[0].ToString();
+                    editItemModel.Holder = values[1].ToString();
                     // Only the credentials type may be null; a null in any other slot makes
                     // ToString throw.
-                    catalogItemModel.CredentialsType = values[2]?.ToString();
-                    catalogItemModel.HolderCredentialsNo = values[3].ToString();
-                    catalogItemModel.CensorshipPerson = values[4].ToString();
-                    catalogItemModel.UnitName = values[5].ToString();
-                    catalogItemModel.CensorshipPersonCredentialsNo = values[6].ToString();
-                    catalogItemModel.Operator = values[7].ToString();
-                    catalogItemModel.CredentialsNo = values[8].ToString();
-                    catalogItemModel.Desciption = values[9].ToString();
+                    editItemModel.CredentialsType = values[2]?.ToString();
+                    editItemModel.HolderCredentialsNo = values[3].ToString();
+                    editItemModel.CensorshipPerson = values[4].ToString();
+                    editItemModel.UnitName = values[5].ToString();
+                    editItemModel.CensorshipPersonCredentialsNo = values[6].ToString();
+                    editItemModel.Operator = values[7].ToString();
+                    editItemModel.CredentialsNo = values[8].ToString();
+                    editItemModel.Desciption = values[9].ToString();
                 }
                 else
                 {
-                    catalogItemModel = null;
+                    editItemModel = null;
                 }
             }
 
-            return catalogItemModel;
+            return editItemModel;
         }
 
         public object[] ConvertBack(object value, Type[] targetTypes, object parameter, CultureInfo culture)
